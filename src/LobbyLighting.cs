@@ -267,7 +267,7 @@ namespace Enviro
             // invalid wrapper, before anything reaches the native side.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LobbyLighting.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(LobbyLighting.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -297,7 +297,7 @@ namespace Enviro
         public static unsafe void ClearAllStrengths()
         {
             IntPtr exc = default(IntPtr);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LobbyLighting.NativeMethodInfoPtr_ClearAllStrengths_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(LobbyLighting.NativeMethodInfoPtr_ClearAllStrengths_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -327,7 +327,7 @@ namespace Enviro
         public unsafe LobbyLighting() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LobbyLighting>.NativeClassPtr))
         {
             IntPtr exc = default(IntPtr);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LobbyLighting.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(LobbyLighting.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
