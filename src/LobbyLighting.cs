@@ -27,10 +27,10 @@ namespace Enviro
             get
             {
                 IntPtr val;
-                IL2CPP.il2cpp_field_static_get_value(LobbyLighting.NativeFieldInfoPtr_instance, (void*)(&val));
+                IL2CPP.il2cpp_field_static_get_value(LobbyLighting.NativeFieldInfoPtr_instance, &val);
                 // A zero pointer means the static is unset, and this returns null instead of a
                 // wrapper. A non-zero pointer is mapped to its wrapper through the object pool.
-                return (val == (IntPtr)0) ? null : Il2CppObjectPool.Get<LobbyLighting>(val);
+                return (val == IntPtr.Zero) ? null : Il2CppObjectPool.Get<LobbyLighting>(val);
             }
             set
             {
@@ -158,7 +158,7 @@ namespace Enviro
                 // The field holds a pointer to the native array, not the array data.
                 IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
                 // A zero pointer yields null rather than an empty array.
-                return (intPtr2 == (IntPtr)0) ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<LobbyLighting.LightingMaterial>>(intPtr2);
+                return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<LobbyLighting.LightingMaterial>>(intPtr2);
             }
             set
             {
@@ -552,7 +552,7 @@ namespace Enviro
                     IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyLighting.LightingMaterial.NativeFieldInfoPtr_physicsMaterial));
                     IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
                     // A zero pointer in the field returns null instead of a wrapper.
-                    return (intPtr2 == (IntPtr)0) ? null : Il2CppObjectPool.Get<PhysicsMaterial>(intPtr2);
+                    return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<PhysicsMaterial>(intPtr2);
                 }
                 set
                 {
