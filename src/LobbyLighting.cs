@@ -50,8 +50,8 @@ namespace Enviro
             {
                 // The field offset is looked up on every access. The address is the object base
                 // plus that offset.
-                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyLighting.NativeFieldInfoPtr_tunnelSettings));
-                return *(LobbyLighting.LightAreaSettings*)((void*)intPtr);
+                IntPtr src = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyLighting.NativeFieldInfoPtr_tunnelSettings));
+                return *(LobbyLighting.LightAreaSettings*)((void*)src);
             }
             set
             {
@@ -66,8 +66,8 @@ namespace Enviro
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyLighting.NativeFieldInfoPtr_gauntletSettings));
-                return *(LobbyLighting.LightAreaSettings*)((void*)intPtr);
+                IntPtr src = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyLighting.NativeFieldInfoPtr_gauntletSettings));
+                return *(LobbyLighting.LightAreaSettings*)((void*)src);
             }
             set
             {
@@ -80,8 +80,8 @@ namespace Enviro
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyLighting.NativeFieldInfoPtr_bellRoomSettings));
-                return *(LobbyLighting.LightAreaSettings*)((void*)intPtr);
+                IntPtr src = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyLighting.NativeFieldInfoPtr_bellRoomSettings));
+                return *(LobbyLighting.LightAreaSettings*)((void*)src);
             }
             set
             {
@@ -94,8 +94,8 @@ namespace Enviro
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyLighting.NativeFieldInfoPtr_goodbyeChapelSettings));
-                return *(LobbyLighting.LightAreaSettings*)((void*)intPtr);
+                IntPtr src = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyLighting.NativeFieldInfoPtr_goodbyeChapelSettings));
+                return *(LobbyLighting.LightAreaSettings*)((void*)src);
             }
             set
             {
@@ -108,8 +108,8 @@ namespace Enviro
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyLighting.NativeFieldInfoPtr_dreamSettings));
-                return *(LobbyLighting.LightAreaSettings*)((void*)intPtr);
+                IntPtr src = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyLighting.NativeFieldInfoPtr_dreamSettings));
+                return *(LobbyLighting.LightAreaSettings*)((void*)src);
             }
             set
             {
@@ -122,8 +122,8 @@ namespace Enviro
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyLighting.NativeFieldInfoPtr_goodbyeVoidSettings));
-                return *(LobbyLighting.LightAreaSettings*)((void*)intPtr);
+                IntPtr src = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyLighting.NativeFieldInfoPtr_goodbyeVoidSettings));
+                return *(LobbyLighting.LightAreaSettings*)((void*)src);
             }
             set
             {
@@ -140,8 +140,8 @@ namespace Enviro
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyLighting.NativeFieldInfoPtr_layerMask));
-                return *(LayerMask*)((void*)intPtr);
+                IntPtr src = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyLighting.NativeFieldInfoPtr_layerMask));
+                return *(LayerMask*)((void*)src);
             }
             set
             {
@@ -154,21 +154,21 @@ namespace Enviro
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyLighting.NativeFieldInfoPtr_lightingMaterials));
+                IntPtr src = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyLighting.NativeFieldInfoPtr_lightingMaterials));
                 // The field holds a pointer to the native array, not the array data.
-                IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+                IntPtr val = *(IntPtr*)((void*)src);
                 // A zero pointer yields null rather than an empty array.
-                return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<LobbyLighting.LightingMaterial>>(intPtr2);
+                return (val == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<LobbyLighting.LightingMaterial>>(val);
             }
             set
             {
                 // The NotNull conversion runs before the offset is applied, so a null wrapper
                 // never produces a write near address zero.
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Goes through the GC write barrier because it stores an object reference into a
                 // heap object. A raw pointer write here, like the value-type setters use, would
                 // hide the new reference from the collector.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(LobbyLighting.NativeFieldInfoPtr_lightingMaterials)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr)((byte*)obj + (int)IL2CPP.il2cpp_field_get_offset(LobbyLighting.NativeFieldInfoPtr_lightingMaterials)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -179,8 +179,8 @@ namespace Enviro
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyLighting.NativeFieldInfoPtr_logVerbose));
-                return *(bool*)((void*)intPtr);
+                IntPtr src = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyLighting.NativeFieldInfoPtr_logVerbose));
+                return *(bool*)((void*)src);
             }
             set
             {
@@ -193,8 +193,8 @@ namespace Enviro
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyLighting.NativeFieldInfoPtr__isTransitioning));
-                return *(bool*)((void*)intPtr);
+                IntPtr src = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyLighting.NativeFieldInfoPtr__isTransitioning));
+                return *(bool*)((void*)src);
             }
             set
             {
@@ -207,8 +207,8 @@ namespace Enviro
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyLighting.NativeFieldInfoPtr__isDirty));
-                return *(bool*)((void*)intPtr);
+                IntPtr src = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyLighting.NativeFieldInfoPtr__isDirty));
+                return *(bool*)((void*)src);
             }
             set
             {
@@ -229,13 +229,13 @@ namespace Enviro
             {
                 IntPtr exc = default(IntPtr);
                 // Static call: the instance pointer is zero and there are no arguments.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LobbyLighting.NativeMethodInfoPtr_get_isDirty_Public_Static_get_Boolean_0, IntPtr.Zero, null, ref exc);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(LobbyLighting.NativeMethodInfoPtr_get_isDirty_Public_Static_get_Boolean_0, IntPtr.Zero, null, ref exc);
                 // Any native exception is rethrown before the result is used, so the unbox below
                 // never runs on a failed call.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The native call returns a boxed bool. Unboxing gives a pointer to the payload,
                 // which is read as a bool.
-                return *(bool*)((void*)IL2CPP.il2cpp_object_unbox(intPtr));
+                return *(bool*)((void*)IL2CPP.il2cpp_object_unbox(result));
             }
         }
 
@@ -249,9 +249,9 @@ namespace Enviro
             get
             {
                 IntPtr exc = default(IntPtr);
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LobbyLighting.NativeMethodInfoPtr_get_hasActiveOverrides_Public_Static_get_Boolean_0, IntPtr.Zero, null, ref exc);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(LobbyLighting.NativeMethodInfoPtr_get_hasActiveOverrides_Public_Static_get_Boolean_0, IntPtr.Zero, null, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                return *(bool*)((void*)IL2CPP.il2cpp_object_unbox(intPtr));
+                return *(bool*)((void*)IL2CPP.il2cpp_object_unbox(result));
             }
         }
 
@@ -277,9 +277,9 @@ namespace Enviro
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LobbyLighting.NativeMethodInfoPtr_GetCombinedSettings_Public_LightAreaSettings_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(LobbyLighting.NativeMethodInfoPtr_GetCombinedSettings_Public_LightAreaSettings_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(LobbyLighting.LightAreaSettings*)((void*)IL2CPP.il2cpp_object_unbox(intPtr));
+            return *(LobbyLighting.LightAreaSettings*)((void*)IL2CPP.il2cpp_object_unbox(result));
         }
 
         [CallerCount(0)]
@@ -287,9 +287,9 @@ namespace Enviro
         public static unsafe LobbyLighting.LightAreaSettings GetActiveSettings()
         {
             IntPtr exc = default(IntPtr);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LobbyLighting.NativeMethodInfoPtr_GetActiveSettings_Public_Static_LightAreaSettings_0, IntPtr.Zero, null, ref exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(LobbyLighting.NativeMethodInfoPtr_GetActiveSettings_Public_Static_LightAreaSettings_0, IntPtr.Zero, null, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            return *(LobbyLighting.LightAreaSettings*)((void*)IL2CPP.il2cpp_object_unbox(intPtr));
+            return *(LobbyLighting.LightAreaSettings*)((void*)IL2CPP.il2cpp_object_unbox(result));
         }
 
         [CallerCount(0)]
@@ -312,9 +312,9 @@ namespace Enviro
             get
             {
                 IntPtr exc = default(IntPtr);
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LobbyLighting.NativeMethodInfoPtr_get_SunlightModifier_Public_Static_get_Single_0, IntPtr.Zero, null, ref exc);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(LobbyLighting.NativeMethodInfoPtr_get_SunlightModifier_Public_Static_get_Single_0, IntPtr.Zero, null, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                return *(float*)((void*)IL2CPP.il2cpp_object_unbox(intPtr));
+                return *(float*)((void*)IL2CPP.il2cpp_object_unbox(result));
             }
         }
 
@@ -549,17 +549,17 @@ namespace Enviro
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyLighting.LightingMaterial.NativeFieldInfoPtr_physicsMaterial));
-                    IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+                    IntPtr src = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyLighting.LightingMaterial.NativeFieldInfoPtr_physicsMaterial));
+                    IntPtr val = *(IntPtr*)((void*)src);
                     // A zero pointer in the field returns null instead of a wrapper.
-                    return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<PhysicsMaterial>(intPtr2);
+                    return (val == IntPtr.Zero) ? null : Il2CppObjectPool.Get<PhysicsMaterial>(val);
                 }
                 set
                 {
-                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     // Needs the barrier because it stores an object reference, unlike areaType and
                     // strength, which are plain values written directly.
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(LobbyLighting.LightingMaterial.NativeFieldInfoPtr_physicsMaterial)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr)((byte*)obj + (int)IL2CPP.il2cpp_field_get_offset(LobbyLighting.LightingMaterial.NativeFieldInfoPtr_physicsMaterial)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -567,10 +567,10 @@ namespace Enviro
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyLighting.LightingMaterial.NativeFieldInfoPtr_areaType));
+                    IntPtr src = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyLighting.LightingMaterial.NativeFieldInfoPtr_areaType));
                     // A raw read of the enum's underlying int. A native value outside 0..6 still
                     // comes back as an unnamed AreaType value.
-                    return *(LobbyLighting.AreaType*)((void*)intPtr);
+                    return *(LobbyLighting.AreaType*)((void*)src);
                 }
                 set
                 {
@@ -586,8 +586,8 @@ namespace Enviro
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyLighting.LightingMaterial.NativeFieldInfoPtr_strength));
-                    return *(float*)((void*)intPtr);
+                    IntPtr src = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(LobbyLighting.LightingMaterial.NativeFieldInfoPtr_strength));
+                    return *(float*)((void*)src);
                 }
                 set
                 {
