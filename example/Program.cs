@@ -3,7 +3,7 @@ using Enviro;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using UnityEngine;
 
-// A mod's use of LobbyLighting and EnviroActionEvent, each job once. The material is made first:
+// A mod's use of LobbyLighting and EnviroActionEvent. The material is made first:
 // its native class is found through LobbyLighting's, whatever touches LobbyLighting first.
 LobbyLighting.LightingMaterial material = new LobbyLighting.LightingMaterial();
 LobbyLighting lighting = new LobbyLighting();
